@@ -279,7 +279,7 @@ namespace TCPUDPtest
             this.trackp1.Size = new System.Drawing.Size(45, 184);
             this.trackp1.TabIndex = 6;
             this.trackp1.TickFrequency = 26;
-            this.trackp1.Scroll += new System.EventHandler(this.tackp1_Scroll);
+            this.trackp1.Scroll += new System.EventHandler(this.trackp1_Scroll);
             // 
             // lstCommands
             // 

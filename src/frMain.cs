@@ -76,7 +76,7 @@ namespace TCPUDPtest
             send("MF01", trackTimeFactor.Value);
         }
 
-        private void tackp1_Scroll(object sender, EventArgs e)
+        private void trackp1_Scroll(object sender, EventArgs e)
         {
             send("FF01", trackp1.Value);
         }
