@@ -43,10 +43,10 @@ namespace TCPUDPtest
         }
 
 
-        private void send(string s, int value)
+        private void send(string code, int value)
         {
             // Example: send("FF03", 128) builds "mDMX:FF03:128\n"; the value is written unpadded.
-            string command = "mDMX:" + s + ":" + value.ToString() + "\n";
+            string command = "mDMX:" + code + ":" + value.ToString() + "\n";
             // This goes to the log
             lstCommands.Items.Add(command);
             // Encode for raw transmission via TCP or UDP
