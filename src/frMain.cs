@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using System.Net.Sockets;
@@ -21,8 +22,15 @@ namespace TCPUDPtest
         {
             if (btConnect.Text == "Connect")
             {
-                if (rbTCP.Checked)
-                    tcp.Connect(edHost.Text, 22688);
+                try
+                {
+                    if (rbTCP.Checked)
+                        tcp.Connect(edHost.Text, 22688);
+                }
+                catch (SocketException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
                 // Also reached in UDP mode, where nothing connected, so the button keeps its
                 // Connect text.
                 if (tcp.Connected)
@@ -31,7 +39,7 @@ namespace TCPUDPtest
                     rbUDP.Enabled = false;
                 }
             }
-            else if (tcp.Connected)
+            else
             {
                 tcp.Close();
                 // A closed TcpClient cannot connect again, so a fresh one is ready for the next
@@ -53,17 +61,24 @@ namespace TCPUDPtest
             ASCIIEncoding asen = new ASCIIEncoding();
             byte[] data = asen.GetBytes(command);
 
-            // UDP is disabled while TCP is connected, so at most one of these paths sends.
-            if (tcp.Connected)
+            try
             {
-                NetworkStream ns = tcp.GetStream();
-                ns.Write(data, 0, data.Length);
-            }
+                // UDP is disabled while TCP is connected, so at most one of these paths sends.
+                if (tcp.Connected)
+                {
+                    NetworkStream ns = tcp.GetStream();
+                    ns.Write(data, 0, data.Length);
+                }
 
-            // Length-1 drops the trailing newline, so each datagram carries only
-            // "mDMX:code:value".
-            if (rbUDP.Checked)
-                udp.Send(data, data.Length-1, edHost.Text, 22688);
+                // Length-1 drops the trailing newline, so each datagram carries only
+                // "mDMX:code:value".
+                if (rbUDP.Checked)
+                    udp.Send(data, data.Length-1, edHost.Text, 22688);
+            }
+            catch (Exception ex) when (ex is IOException || ex is SocketException || ex is ArgumentException)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void trackDimmer_Scroll(object sender, EventArgs e)

@@ -40,6 +40,26 @@ namespace TCPUDPtest.Tests
                 .Invoke(track, new object[] { EventArgs.Empty });
         }
 
+        // Runs action, closing and counting each message box that the form shows meanwhile.
+        int Messages(Action action)
+        {
+            int shown = 0;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToArray())
+                    {
+                        open.Close();
+                        shown++;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
         static UdpClient Device()
         {
             UdpClient device = new UdpClient(new IPEndPoint(IPAddress.Loopback, 22688));
@@ -56,11 +76,14 @@ namespace TCPUDPtest.Tests
         [Fact]
         public void TcpConnectSendsLinesDisconnectAndConnectAgain()
         {
+            Button connect = Find<Button>("btConnect");
+            Assert.Equal(1, Messages(connect.PerformClick));
+            Assert.Equal("Connect", connect.Text);
+
             TcpListener listener = new TcpListener(IPAddress.Loopback, 22688);
             listener.Start();
             try
             {
-                Button connect = Find<Button>("btConnect");
                 connect.PerformClick();
                 using (TcpClient peer = listener.AcceptTcpClient())
                 {
@@ -82,7 +105,15 @@ namespace TCPUDPtest.Tests
 
                 connect.PerformClick();
                 using (TcpClient again = listener.AcceptTcpClient())
+                {
                     Assert.Equal("Disconnect", connect.Text);
+                    again.Client.LingerState = new LingerOption(true, 0);
+                }
+
+                Assert.Equal(1, Messages(() => Move("trackp1", 5)));
+                connect.PerformClick();
+                Assert.Equal("Connect", connect.Text);
+                Assert.True(Find<RadioButton>("rbUDP").Enabled);
             }
             finally
             {
@@ -101,6 +132,9 @@ namespace TCPUDPtest.Tests
 
                 Move("trackp3", 128);
                 Assert.Equal("mDMX:FF03:128", Receive(device));
+
+                Find<TextBox>("edHost").Text = "::1";
+                Assert.Equal(1, Messages(() => Move("trackp3", 9)));
 
                 Find<RadioButton>("rbTCP").Checked = true;
                 Assert.True(connect.Enabled);
